@@ -3,7 +3,7 @@ namespace ScreensaversTweaker
 using System;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using WinaeroControls;
+using DradaviaControls;
 
 public class Aurora : UserControl
 {
@@ -70,7 +70,7 @@ public class Aurora : UserControl
         FireChangeEvent();
     }
 
-    private void NumLayers_OnValueChanged(object sender, WinaeroControls.Classes.TrackbarExEventsArg args)
+    private void NumLayers_OnValueChanged(object sender, DradaviaControls.Classes.TrackbarExEventsArg args)
     {
         if (Loading)
             return;
@@ -83,7 +83,7 @@ public class Aurora : UserControl
         FireChangeEvent();
     }
 
-    private void Brightness_OnValueChanged(object sender, WinaeroControls.Classes.TrackbarExEventsArg args)
+    private void Brightness_OnValueChanged(object sender, DradaviaControls.Classes.TrackbarExEventsArg args)
     {
         if (Loading)
             return;
@@ -95,7 +95,7 @@ public class Aurora : UserControl
         FireChangeEvent();
     }
 
-    private void Speed_OnValueChanged(object sender, WinaeroControls.Classes.TrackbarExEventsArg args)
+    private void Speed_OnValueChanged(object sender, DradaviaControls.Classes.TrackbarExEventsArg args)
     {
         if (Loading)
             return;
@@ -107,7 +107,7 @@ public class Aurora : UserControl
         FireChangeEvent();
     }
 
-    private void Amplitude_OnValueChanged(object sender, WinaeroControls.Classes.TrackbarExEventsArg args)
+    private void Amplitude_OnValueChanged(object sender, DradaviaControls.Classes.TrackbarExEventsArg args)
     {
         if (Loading)
             return;
@@ -130,12 +130,12 @@ public class Aurora : UserControl
 
     private void InitializeComponent()
     {
-        this.Amplitude = new WinaeroControls.BeveledTrackbarEx();
-        this.Speed = new WinaeroControls.BeveledTrackbarEx();
-        this.Brightness = new WinaeroControls.BeveledTrackbarEx();
-        this.NumLayers = new WinaeroControls.BeveledTrackbarEx();
-        this.chkSpanMultiMon = new WinaeroControls.CheckBoxEx();
-        this.cmReset = new WinaeroControls.CommandLinkButton();
+        this.Amplitude = new DradaviaControls.BeveledTrackbarEx();
+        this.Speed = new DradaviaControls.BeveledTrackbarEx();
+        this.Brightness = new DradaviaControls.BeveledTrackbarEx();
+        this.NumLayers = new DradaviaControls.BeveledTrackbarEx();
+        this.chkSpanMultiMon = new DradaviaControls.CheckBoxEx();
+        this.cmReset = new DradaviaControls.CommandLinkButton();
         this.SuspendLayout();
         // 
         // Amplitude
@@ -156,7 +156,7 @@ public class Aurora : UserControl
         this.Amplitude.Translated = false;
         this.Amplitude.TranslatorID = null;
         this.Amplitude.Value = 0;
-        this.Amplitude.OnValueChanged += new WinaeroControls.BeveledTrackbarEx.ValueChangedDlg(this.Amplitude_OnValueChanged);
+        this.Amplitude.OnValueChanged += new DradaviaControls.BeveledTrackbarEx.ValueChangedDlg(this.Amplitude_OnValueChanged);
         // 
         // Speed
         // 
@@ -176,7 +176,7 @@ public class Aurora : UserControl
         this.Speed.Translated = false;
         this.Speed.TranslatorID = null;
         this.Speed.Value = 0;
-        this.Speed.OnValueChanged += new WinaeroControls.BeveledTrackbarEx.ValueChangedDlg(this.Speed_OnValueChanged);
+        this.Speed.OnValueChanged += new DradaviaControls.BeveledTrackbarEx.ValueChangedDlg(this.Speed_OnValueChanged);
         // 
         // Brightness
         // 
@@ -196,7 +196,7 @@ public class Aurora : UserControl
         this.Brightness.Translated = false;
         this.Brightness.TranslatorID = null;
         this.Brightness.Value = 0;
-        this.Brightness.OnValueChanged += new WinaeroControls.BeveledTrackbarEx.ValueChangedDlg(this.Brightness_OnValueChanged);
+        this.Brightness.OnValueChanged += new DradaviaControls.BeveledTrackbarEx.ValueChangedDlg(this.Brightness_OnValueChanged);
         // 
         // NumLayers
         // 
@@ -216,7 +216,7 @@ public class Aurora : UserControl
         this.NumLayers.Translated = false;
         this.NumLayers.TranslatorID = null;
         this.NumLayers.Value = 0;
-        this.NumLayers.OnValueChanged += new WinaeroControls.BeveledTrackbarEx.ValueChangedDlg(this.NumLayers_OnValueChanged);
+        this.NumLayers.OnValueChanged += new DradaviaControls.BeveledTrackbarEx.ValueChangedDlg(this.NumLayers_OnValueChanged);
         // 
         // chkSpanMultiMon
         // 

@@ -10,16 +10,16 @@ namespace ScreensaversTweaker {
         }
 
         private void InitializeComponent() {
-            this.SphereDensity = new WinaeroControls.BeveledTrackbarEx();
-            this.Radius = new WinaeroControls.BeveledTrackbarEx();
-            this.TurbulenceNumOctaves = new WinaeroControls.BeveledTrackbarEx();
-            this.TurbulenceSpeed = new WinaeroControls.BeveledTrackbarEx();
-            this.TurbulenceForce = new WinaeroControls.BeveledTrackbarEx();
-            this.cmReset = new WinaeroControls.CommandLinkButton();
-            this.chkNotShowBubbles = new WinaeroControls.CheckBoxEx();
-            this.chkNotMaterialGlass = new WinaeroControls.CheckBoxEx();
-            this.chkShowShadows = new WinaeroControls.CheckBoxEx();
-            this.chkSpanMultiMon = new WinaeroControls.CheckBoxEx();
+            this.SphereDensity = new DradaviaControls.BeveledTrackbarEx();
+            this.Radius = new DradaviaControls.BeveledTrackbarEx();
+            this.TurbulenceNumOctaves = new DradaviaControls.BeveledTrackbarEx();
+            this.TurbulenceSpeed = new DradaviaControls.BeveledTrackbarEx();
+            this.TurbulenceForce = new DradaviaControls.BeveledTrackbarEx();
+            this.cmReset = new DradaviaControls.CommandLinkButton();
+            this.chkNotShowBubbles = new DradaviaControls.CheckBoxEx();
+            this.chkNotMaterialGlass = new DradaviaControls.CheckBoxEx();
+            this.chkShowShadows = new DradaviaControls.CheckBoxEx();
+            this.chkSpanMultiMon = new DradaviaControls.CheckBoxEx();
             this.SuspendLayout();
             // 
             // SphereDensity
@@ -40,7 +40,7 @@ namespace ScreensaversTweaker {
             this.SphereDensity.Translated = false;
             this.SphereDensity.TranslatorID = null;
             this.SphereDensity.Value = 0;
-            this.SphereDensity.OnValueChanged += new WinaeroControls.BeveledTrackbarEx.ValueChangedDlg(this.SphereDensity_OnValueChanged);
+            this.SphereDensity.OnValueChanged += new DradaviaControls.BeveledTrackbarEx.ValueChangedDlg(this.SphereDensity_OnValueChanged);
             // 
             // Radius
             // 
@@ -60,7 +60,7 @@ namespace ScreensaversTweaker {
             this.Radius.Translated = false;
             this.Radius.TranslatorID = null;
             this.Radius.Value = 0;
-            this.Radius.OnValueChanged += new WinaeroControls.BeveledTrackbarEx.ValueChangedDlg(this.Radius_OnValueChanged);
+            this.Radius.OnValueChanged += new DradaviaControls.BeveledTrackbarEx.ValueChangedDlg(this.Radius_OnValueChanged);
             // 
             // TurbulenceNumOctaves
             // 
@@ -80,7 +80,7 @@ namespace ScreensaversTweaker {
             this.TurbulenceNumOctaves.Translated = false;
             this.TurbulenceNumOctaves.TranslatorID = null;
             this.TurbulenceNumOctaves.Value = 0;
-            this.TurbulenceNumOctaves.OnValueChanged += new WinaeroControls.BeveledTrackbarEx.ValueChangedDlg(this.TurbulenceNumOctaves_OnValueChanged);
+            this.TurbulenceNumOctaves.OnValueChanged += new DradaviaControls.BeveledTrackbarEx.ValueChangedDlg(this.TurbulenceNumOctaves_OnValueChanged);
             // 
             // TurbulenceSpeed
             // 
@@ -100,7 +100,7 @@ namespace ScreensaversTweaker {
             this.TurbulenceSpeed.Translated = false;
             this.TurbulenceSpeed.TranslatorID = null;
             this.TurbulenceSpeed.Value = 0;
-            this.TurbulenceSpeed.OnValueChanged += new WinaeroControls.BeveledTrackbarEx.ValueChangedDlg(this.TurbulenceSpeed_OnValueChanged);
+            this.TurbulenceSpeed.OnValueChanged += new DradaviaControls.BeveledTrackbarEx.ValueChangedDlg(this.TurbulenceSpeed_OnValueChanged);
             // 
             // TurbulenceForce
             // 
@@ -120,7 +120,7 @@ namespace ScreensaversTweaker {
             this.TurbulenceForce.Translated = false;
             this.TurbulenceForce.TranslatorID = null;
             this.TurbulenceForce.Value = 0;
-            this.TurbulenceForce.OnValueChanged += new WinaeroControls.BeveledTrackbarEx.ValueChangedDlg(this.TurbulenceForce_OnValueChanged);
+            this.TurbulenceForce.OnValueChanged += new DradaviaControls.BeveledTrackbarEx.ValueChangedDlg(this.TurbulenceForce_OnValueChanged);
             // 
             // cmReset
             // 
@@ -210,15 +210,15 @@ namespace ScreensaversTweaker {
             this.PerformLayout();
         }
 
-        private WinaeroControls.BeveledTrackbarEx SphereDensity;
-        private WinaeroControls.BeveledTrackbarEx Radius;
-        private WinaeroControls.BeveledTrackbarEx TurbulenceNumOctaves;
-        private WinaeroControls.BeveledTrackbarEx TurbulenceSpeed;
-        private WinaeroControls.BeveledTrackbarEx TurbulenceForce;
-        private WinaeroControls.CommandLinkButton cmReset;
-        private WinaeroControls.CheckBoxEx chkNotShowBubbles;
-        private WinaeroControls.CheckBoxEx chkNotMaterialGlass;
-        private WinaeroControls.CheckBoxEx chkShowShadows;
-        private WinaeroControls.CheckBoxEx chkSpanMultiMon;
+        private DradaviaControls.BeveledTrackbarEx SphereDensity;
+        private DradaviaControls.BeveledTrackbarEx Radius;
+        private DradaviaControls.BeveledTrackbarEx TurbulenceNumOctaves;
+        private DradaviaControls.BeveledTrackbarEx TurbulenceSpeed;
+        private DradaviaControls.BeveledTrackbarEx TurbulenceForce;
+        private DradaviaControls.CommandLinkButton cmReset;
+        private DradaviaControls.CheckBoxEx chkNotShowBubbles;
+        private DradaviaControls.CheckBoxEx chkNotMaterialGlass;
+        private DradaviaControls.CheckBoxEx chkShowShadows;
+        private DradaviaControls.CheckBoxEx chkSpanMultiMon;
     }
 }

@@ -1,7 +1,7 @@
 using Microsoft.Win32;
 using System;
 using System.Windows.Forms;
-using WinaeroControls.Classes;
+using DradaviaControls.Classes;
 
 namespace ScreensaversTweaker {
     public partial class Bubbles : UserControl {
