@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -75,6 +76,27 @@ namespace ScreensaversTweaker.Tests
             Find<BeveledTrackbarEx>("Radius").Value = 70;
             Assert.Null(Preview);
             Assert.Equal("", CommandLine(pid, l => l == ""));
+            Assert.True(Find<CommandLinkButton>("cmdPlay").Enabled);
+        }
+
+        [Fact]
+        public void ClosingTheWindowEndsThePreview()
+        {
+            int pid = Play();
+            Form.Close();
+            Assert.Equal("", CommandLine(pid, l => l == ""));
+        }
+
+        [Fact]
+        public void FullScreenRunsTheScreensaverOnItsOwn()
+        {
+            Find<CommandLinkButton>("cmdFullScreen").PerformClick();
+            Func<bool> running = () => Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(d => d.All(char.IsDigit))
+                .Any(d => CommandLine(int.Parse(d), l => true).EndsWith("system32/bubbles.scr"));
+            for (int i = 0; i < 50 && !running(); i++)
+                Thread.Sleep(100);
+            Assert.True(running());
+            Assert.Null(Preview);
             Assert.True(Find<CommandLinkButton>("cmdPlay").Enabled);
         }
 
