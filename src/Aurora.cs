@@ -119,6 +119,17 @@ public class Aurora : UserControl
         FireChangeEvent();
     }
 
+    private void chkSpanMultiMon_CheckedChanged(object sender, EventArgs e)
+    {
+        if (Loading)
+            return;
+
+        var key = Registry.CurrentUser.CreateSubKey(SettingsPath);
+        key.SetValue("SpanMultiMon", chkSpanMultiMon.Checked ? 1 : 0, RegistryValueKind.DWord);
+        key.Close();
+        FireChangeEvent();
+    }
+
     protected override void Dispose(bool disposing)
     {
         if (disposing && (components != null))
@@ -229,6 +240,7 @@ public class Aurora : UserControl
         this.chkSpanMultiMon.Translated = false;
         this.chkSpanMultiMon.TranslatorID = "chkSpanMultiMon";
         this.chkSpanMultiMon.UseVisualStyleBackColor = true;
+        this.chkSpanMultiMon.CheckedChanged += new System.EventHandler(this.chkSpanMultiMon_CheckedChanged);
         // 
         // cmReset
         // 

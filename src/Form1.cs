@@ -104,6 +104,10 @@ namespace ScreensaversTweaker
                     ((ToolStripButton)toolStripEx1.Items[i]).Checked = false;
             }
 
+            // The old settings panel is disposed, so its controls and window handles are freed.
+            for (int i = grpSettings.Controls.Count - 1; i >= 0; i--)
+                grpSettings.Controls[i].Dispose();
+
             String name = toolStripButton.Name;
             switch (name)
             {

@@ -106,10 +106,13 @@ namespace ScreensaversTweaker.Tests
             Button("btnAurora").PerformClick();
             Find<BeveledTrackbarEx>("NumLayers").Value = 100;
             Assert.Equal(15, Stored("Aurora", "NumLayers"));
+            Find<CheckBoxEx>("chkSpanMultiMon").Checked = false;
+            Assert.Equal(0, Stored("Aurora", "SpanMultiMon"));
 
             Find<CommandLinkButton>("cmReset").PerformClick();
             Assert.Null(Stored("Aurora", "NumLayers"));
             Assert.Equal(50, Find<BeveledTrackbarEx>("NumLayers").Value);
+            Assert.True(Find<CheckBoxEx>("chkSpanMultiMon").Checked);
         }
 
         [Fact]
