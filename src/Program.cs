@@ -14,8 +14,8 @@ namespace ScreensaversTweaker {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // On a 64-bit OS only a 64-bit process may continue. On a 32-bit OS any process runs.
-            bool radioAllowed=!AppManager.is64BitOperatingSystem || AppManager.is64BitProcess;
-            if(!radioAllowed) {
+            bool bitnessAllowed=!AppManager.is64BitOperatingSystem || AppManager.is64BitProcess;
+            if(!bitnessAllowed) {
                 MessageBox.Show("Please use application from x64 folder",Application.ProductName,MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
                 return;
             }
