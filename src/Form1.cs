@@ -31,15 +31,13 @@ namespace ScreensaversTweaker
             {
                 try
                 {
-                    String panelHwnd = pbPreview.Handle.ToString();
-
                     ProcessStartInfo psi = new ProcessStartInfo();
                     psi.FileName = @"cmd.exe";
                     psi.WindowStyle = ProcessWindowStyle.Hidden;
                     // Screensavers take "/p <hwnd>" to render inside an existing window; the
                     // PictureBox handle as a decimal string is that target, so the preview appears
                     // in the small monitor.
-                    psi.Arguments = "/c " + ssname + " /p " + panelHwnd;
+                    psi.Arguments = "/c " + ssname + " /p " + pbPreview.Handle.ToString();
                     proc = Process.Start(psi);
                 }
                 catch { }
@@ -66,7 +64,7 @@ namespace ScreensaversTweaker
                 // Runs before proc is disposed: cmd.exe is only a launcher, so killing it leaves
                 // the .scr child still drawing into the preview panel; the child is found by its
                 // own process name instead.
-                var procs = System.Diagnostics.Process.GetProcessesByName(LastPreviewSSName);
+                var procs = Process.GetProcessesByName(LastPreviewSSName);
                 foreach (var p in procs)
                     p.Kill();
 
@@ -108,8 +106,7 @@ namespace ScreensaversTweaker
             for (int i = grpSettings.Controls.Count - 1; i >= 0; i--)
                 grpSettings.Controls[i].Dispose();
 
-            String name = toolStripButton.Name;
-            switch (name)
+            switch (toolStripButton.Name)
             {
                 case "btnBubbles":
                     CurrentSSName = "bubbles.scr";
