@@ -156,9 +156,9 @@ namespace ScreensaversTweaker {
             // Out-of-range stored values are pinned to the ends, giving 0 or 100.
             Value = Math.Max(Value, MinValue);
             Value = Math.Min(Value, MaxValue);
-            double t1 = Value - MinValue;
-            double t2 = MaxValue - MinValue;
-            return (int)(t1 / t2 * 100);
+            double offset = Value - MinValue;
+            double range = MaxValue - MinValue;
+            return (int)(offset / range * 100);
         }
 
         public static int PercentsToValue(int Percents, int MinValue, int MaxValue) {
